@@ -1,0 +1,13 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+public class changegame : MonoBehaviour
+{
+   
+    /// <summary>
+    /// Button handler; the scene name must match the build settings exactly.
+    /// </summary>
+    public void Onclock()
+    {
+        SceneManager.LoadScene("game");
+    }
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+using  UnityEngine.SceneManagement;
+
+public class changewaicu : MonoBehaviour
+{
+    /// <summary>
+    /// Button handler that replaces the current scene with the named scene.
+    /// </summary>
+    public void OnClock()
+    {
+        SceneManager.LoadScene("game外出");
+    }
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+public class changexiux : MonoBehaviour
+{
+    /// <summary>
+    /// Button handler; the scene name must match the build settings exactly.
+    /// </summary>
+    public void Onclock()
+    {
+        SceneManager.LoadScene("game休息");
+    }
+}

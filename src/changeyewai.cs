@@ -1,0 +1,13 @@
+using UnityEngine;
+using  UnityEngine.SceneManagement;
+
+public class changeyewai : MonoBehaviour
+{
+    /// <summary>
+    /// Button handler; the scene name must match the build settings exactly.
+    /// </summary>
+    public void OnClock()
+    {
+        SceneManager.LoadScene("game野外");
+    }
+}

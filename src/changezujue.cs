@@ -1,0 +1,12 @@
+using UnityEngine;
+using  UnityEngine.SceneManagement;
+public class changezujue : MonoBehaviour
+{
+    /// <summary>
+    /// Button handler that replaces the current scene with the named scene.
+    /// </summary>
+    public void OnClock()
+    {
+        SceneManager.LoadScene("game主角");
+    }
+}
