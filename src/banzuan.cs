@@ -1,9 +1,9 @@
 using UnityEngine;
 using UnityEngine.UI;
-using tili;
-using jieer;
-using cunkuan;
-using scence;
+using static tili;
+using static jieer;
+using static cunkuan;
+using static scence;
 
 /// <summary>
 /// Work action: spends 10 stamina and 5 hunger for a fixed 100 money, with no random outcome.

@@ -1,8 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using scence;
-using cunkuan;
-using beibao2;
+using static scence;
+using static cunkuan;
+using static beibao2;
 
 /// <summary>
 /// Buys one type-1 ticket for 500 money.

@@ -1,8 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using scence;
-using cunkuan;
-using beibao2;
+using static scence;
+using static cunkuan;
+using static beibao2;
 /// <summary>
 /// Buys one type-2 ticket for 1000 money.
 /// </summary>

@@ -1,8 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using beibao1;
-using cunkuan;
-using scence;
+using static beibao1;
+using static cunkuan;
+using static scence;
 
 /// <summary>
 /// Sells one specialty item for 650 money, the highest fixed sale price.

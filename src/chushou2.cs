@@ -1,8 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using beibao2;
-using cunkuan;
-using scence;
+using static beibao2;
+using static cunkuan;
+using static scence;
 
 
 /// <summary>

@@ -1,8 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using beibao2;
-using cunkuan;
-using scence;
+using static beibao2;
+using static cunkuan;
+using static scence;
 
 /// <summary>
 /// Sells one piece of junk for 1 money, so bin junk is worth little on its own.

@@ -1,8 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using cunkuan;
-using scence;
-using beibao1;
+using static cunkuan;
+using static scence;
+using static beibao1;
 public class hongshaorou : MonoBehaviour {
 	public Text hongshaorouText;
 	public string hongshaorou01;

@@ -1,11 +1,11 @@
 using UnityEngine;
 using UnityEngine.UI;
-using tili;
-using jieer;
-using beibao1;
-using beibao2;
-using scence;
-using cunkuan;
+using static tili;
+using static jieer;
+using static beibao1;
+using static beibao2;
+using static scence;
+using static cunkuan;
 
 /// <summary>
 /// Button handler for searching a bin. Each search costs 2 stamina and 1 hunger and then rolls one

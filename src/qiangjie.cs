@@ -1,8 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using scence;
-using cunkuan;
-using xueliang;
+using static scence;
+using static cunkuan;
+using static xueliang;
 
 /// <summary>
 /// Robbery: costs 10 stamina and 5 hunger, then rolls one random outcome.

@@ -1,8 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using cunkuan;
-using scence;
-using beibao2;
+using static cunkuan;
+using static scence;
+using static beibao2;
 public class qingzhenyu : MonoBehaviour {
 	public Text qingzhenyuText;
 	public string qingzhenyu01;

@@ -1,8 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using scence;
-using jieer;
-using beibao1;
+using static scence;
+using static jieer;
+using static beibao1;
 
 /// <summary>
 /// Eating bread: uses one and restores 2 hunger. There is no upper cap on hunger here.

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
-using scence;
-using beibao2;
+using static scence;
+using static beibao2;
 
 /// <summary>
 /// Junk has no use action. It only reports whether the player owns any.

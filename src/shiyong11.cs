@@ -1,8 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using scence;
-using cunkuan;
-using beibao2;
+using static scence;
+using static cunkuan;
+using static beibao2;
 
 /// <summary>
 /// Scratching a type-1 ticket. The ticket is used up before the draw, so every attempt costs one

@@ -1,8 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using scence;
-using cunkuan;
-using beibao2;
+using static scence;
+using static cunkuan;
+using static beibao2;
 /// <summary>
 /// Scratching a type-2 ticket, which has the same odds as type 1 but larger prizes.
 /// </summary>

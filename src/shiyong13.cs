@@ -1,8 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using scence;
-using beibao2;
-using xueliang;
+using static scence;
+using static beibao2;
+using static xueliang;
 
 /// <summary>
 /// Using a bandage uses one and restores 10 health. No maximum health is enforced here.

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
-using scence;
-using beibao2;
+using static scence;
+using static beibao2;
 /// <summary>
 /// Wild fruit has no use action. It only reports whether the player owns any.
 /// </summary>

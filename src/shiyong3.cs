@@ -1,8 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using scence;
-using beibao1;
-using jieer;
+using static scence;
+using static beibao1;
+using static jieer;
 
 /// <summary>
 /// Eating a sausage uses one and restores 1 hunger.

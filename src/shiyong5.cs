@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
-using scence;
-using beibao2;
+using static scence;
+using static beibao2;
 
 /// <summary>
 /// Specialty items have no use action. They can only be sold.

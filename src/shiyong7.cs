@@ -1,8 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using scence;
-using jieer;
-using beibao1;
+using static scence;
+using static jieer;
+using static beibao1;
 
 /// <summary>
 /// Eating this dish uses one and restores 10 hunger.

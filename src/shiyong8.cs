@@ -1,8 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using scence;
-using jieer;
-using beibao2;
+using static scence;
+using static jieer;
+using static beibao2;
 
 
 /// <summary>

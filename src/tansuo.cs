@@ -1,12 +1,12 @@
 using UnityEngine;
 using UnityEngine.UI;
-using scence;
-using xueliang;
-using tili;
-using jieer;
-using cunkuan;
-using beibao2;
-using beibao1;
+using static scence;
+using static xueliang;
+using static tili;
+using static jieer;
+using static cunkuan;
+using static beibao2;
+using static beibao1;
 /// <summary>
 /// Explore button: costs 10 tili and 5 jieer, then rolls one outcome from Random.value in [0, 1).
 /// </summary>

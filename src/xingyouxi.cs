@@ -1,32 +1,22 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
-using tili;
-using xueliang;
-using jieer;
-using tianshu;
-using cunkuan;
-using xues;
-using feiping;
-using caipiao1;
-using caipiao2;
-using bongdai;
-using yeguo;
-using mianbao;
-using niunai;
-using hanbao;
-using techan;
-using xuexiangrous;
-using wuli;
-using shuxue;
-using yingyu;
-using huaxue;
-using yuewen;
-using shengwu;
-using bianc;
-using shicao;
-using scence;
-using kaochang;
+using static tili;
+using static xueliang;
+using static jieer;
+using static cunkuan;
+using static xues;
+using static caipiao1;
+using static caipiao2;
+using static techan;
+using static wuli;
+using static shuxue;
+using static yingyu;
+using static huaxue;
+using static yuewen;
+using static shengwu;
+using static bianc;
+using static scence;
 public class queding : MonoBehaviour {
 	// Start is called before the first frame update
 	public void Start ()

@@ -1,8 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using xues;
-using xuex;
-using scence;
+using static xues;
+using static xuex;
+using static scence;
 
 /// <summary>
 /// Reading a maths book uses one copy and adds 1 knowledge.

@@ -1,8 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using scence;
-using xues;
-using xuex;
+using static scence;
+using static xues;
+using static xuex;
 
 /// <summary>
 /// Reading an English book uses one copy and adds 1 knowledge.

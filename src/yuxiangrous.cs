@@ -1,8 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
-using cunkuan;
-using beibao1;
-using scence;
+using static cunkuan;
+using static beibao1;
+using static scence;
 public class yuxiangrous : MonoBehaviour {
 	public Text yuxiangrousText;
 	public string yuxiangrous01;
