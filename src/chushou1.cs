@@ -26,7 +26,7 @@ public class chushou1 : MonoBehaviour
             Scence.techan02 -= 1;
             if (Scence.techan02 != Beibao.techan01)
             {
-                PlayerPrefs.SetInt("feiping",Scence.techan02);
+                PlayerPrefs.SetInt("techan",Scence.techan02);
             }
             Scence.cunkuan02 += 650;
             if (Scence.cunkuan02 != CunKuan.cunkuan01)

@@ -27,7 +27,7 @@ public class chushou2 : MonoBehaviour
             Scence.yeguo02 -= 1;
             if (Scence.yeguo02 != Beibao1.yeguo01)
             {
-                PlayerPrefs.SetInt("feiping",Scence.yeguo02);
+                PlayerPrefs.SetInt("yeguo",Scence.yeguo02);
             }
             Scence.cunkuan02 += 50;
             if (Scence.cunkuan02 != CunKuan.cunkuan01)

@@ -26,7 +26,7 @@ public class xueyuewen : MonoBehaviour
             Scence.yuewen02 -= 1;
             if(Scence.yuewen02 != Xuex.yuewen01)
             {
-                PlayerPrefs.SetInt("yuewwen",Scence.yuewen02);
+                PlayerPrefs.SetInt("yuewen",Scence.yuewen02);
             }
             Scence.xues02 += 1;
             if(Scence.xues02 != XueS.xues01)
