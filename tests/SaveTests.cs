@@ -1,3 +1,6 @@
+using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -5,7 +8,7 @@ using Xunit;
 using static scence;
 
 /// <summary>
-/// Jobs 2, 3 and 4: new game, continue, and the save that continue reads back.
+/// Jobs 2, 3, 4 and 23: new game, continue, the save that continue reads back, and quit.
 /// </summary>
 public class SaveTests
 {
@@ -63,5 +66,32 @@ public class SaveTests
 
         new changjing().Press("jixuyouxi");
         Assert.Equal(played, Stage.keys.Select(Stage.Stat));
+    }
+
+    [Fact]
+    public void QuitSavesForTheNextRun()
+    {
+        var folder = Directory.CreateTempSubdirectory().FullName;
+        Assert.Contains("cunkuan.cunkuanText: 100", Run(folder, "banzuan\n"));
+        Assert.Contains("scene: game\ncunkuan.cunkuanText: 100", Run(folder, "jixuyouxi\n"));
+        Directory.Delete(folder, true);
+    }
+
+    /// <summary>
+    /// Runs the example in its own working folder on that input, to its end.
+    /// </summary>
+    static string Run(string folder, string input)
+    {
+        var start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "example.dll"))
+        {
+            WorkingDirectory = folder, RedirectStandardInput = true, RedirectStandardOutput = true,
+        };
+        using var run = Process.Start(start);
+        run.StandardInput.Write(input);
+        run.StandardInput.Close();
+        var output = run.StandardOutput.ReadToEnd();
+        run.WaitForExit();
+        Assert.Equal(0, run.ExitCode);
+        return output;
     }
 }

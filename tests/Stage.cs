@@ -1,4 +1,7 @@
+using System.Linq;
 using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
 
 /// <summary>
 /// Starts the scripts as the example does, from no save, and reads the stats by their save keys.
@@ -22,4 +25,64 @@ public static class Stage
     }
 
     public static int Stat(string key) => (int)typeof(scence).GetField(key + "02").GetValue(scence.Scence);
+
+    /// <summary>
+    /// What the first Text of the script shows.
+    /// </summary>
+    public static string Shown(changjing stage, string name)
+    {
+        var script = stage.scripts[name];
+        return ((Text)script.GetType().GetFields().First(field => field.FieldType == typeof(Text)).GetValue(script)).text;
+    }
+
+    /// <summary>
+    /// The press shows the refusal, changes no stat and writes no key.
+    /// </summary>
+    public static void Refuses(changjing stage, string name, string refusal)
+    {
+        var before = Saved();
+        stage.Press(name);
+        Assert.EndsWith(refusal, Shown(stage, name));
+        Assert.Equal(before, Saved());
+    }
+
+    static int[] Saved() => keys.Select(Stat).Concat(keys.Select(key => PlayerPrefs.GetInt(key, int.MinValue))).ToArray();
+
+    /// <summary>
+    /// The stat and the key that holds it.
+    /// </summary>
+    public static void Holds(string key, int value)
+    {
+        Assert.Equal(value, Stat(key));
+        Assert.Equal(value, PlayerPrefs.GetInt(key, int.MinValue));
+    }
+
+    /// <summary>
+    /// A balance equal to the price buys one more; one less is refused.
+    /// </summary>
+    public static void Buys(changjing stage, string name, string key, int price, string refusal = "存款不足")
+    {
+        var count = Stat(key);
+        scence.Scence.cunkuan02 = price;
+        stage.Frame();
+        stage.Press(name);
+        Holds("cunkuan", 0);
+        Holds(key, count + 1);
+        scence.Scence.cunkuan02 = price - 1;
+        Refuses(stage, name, refusal);
+    }
+
+    /// <summary>
+    /// One item held is used up for the gain; with none, the press is refused.
+    /// </summary>
+    public static void Uses(changjing stage, string name, string key, string stat, int gain, string refusal)
+    {
+        typeof(scence).GetField(key + "02").SetValue(scence.Scence, 1);
+        stage.Frame();
+        var before = Stat(stat);
+        stage.Press(name);
+        Holds(key, 0);
+        Holds(stat, before + gain);
+        Refuses(stage, name, refusal);
+    }
 }
