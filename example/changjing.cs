@@ -37,7 +37,7 @@ public class changjing
         Frame();
     }
 
-    static IEnumerable<FieldInfo> TextFields(Type type) => type.GetFields().Where(field => field.FieldType == typeof(Text));
+    public static IEnumerable<FieldInfo> TextFields(Type type) => type.GetFields().Where(field => field.FieldType == typeof(Text));
 
     /// <summary>
     /// Calls the method of that name, public or private, on every script that has one.

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
@@ -36,12 +35,12 @@ public class JobTests
         var stage = Stage.Started();
         for (var i = 5; i < Stage.keys.Length; i++)
         {
-            typeof(scence).GetField(Stage.keys[i] + "02").SetValue(Scence, i * 11);
+            Stage.SetStat(Stage.keys[i], i * 11);
         }
         stage.Frame();
         foreach (var name in new[] { "beibao1", "beibao2", "ji", "xuex" })
         {
-            foreach (var field in stage.scripts[name].GetType().GetFields().Where(field => field.FieldType == typeof(Text)))
+            foreach (var field in changjing.TextFields(stage.scripts[name].GetType()))
             {
                 var key = field.Name.Replace("Text1", "").Replace("Text", "").Replace("yuwen", "yuewen");
                 Assert.Equal(Stage.Stat(key).ToString(), ((Text)field.GetValue(stage.scripts[name])).text);
@@ -203,7 +202,7 @@ public class JobTests
         Stage.Buys(stage, "techan", "techan", 500);
         foreach (var (name, key, price) in new[] { ("chushou1", "techan", 650), ("chushou2", "yeguo", 50), ("chushou3", "feiping", 1) })
         {
-            typeof(scence).GetField(key + "02").SetValue(Scence, 1);
+            Stage.SetStat(key, 1);
             Scence.cunkuan02 = 0;
             stage.Frame();
             stage.Press(name);
@@ -219,9 +218,9 @@ public class JobTests
         var stage = Stage.Started();
         foreach (var (name, key) in new[] { ("shiyong5", "techan"), ("shiyong10", "feiping"), ("shiyong14", "yeguo") })
         {
-            typeof(scence).GetField(key + "02").SetValue(Scence, 1);
+            Stage.SetStat(key, 1);
             Stage.Refuses(stage, name, "无法使用");
-            typeof(scence).GetField(key + "02").SetValue(Scence, 0);
+            Stage.SetStat(key, 0);
             Stage.Refuses(stage, name, "未有此物品");
         }
     }

@@ -26,13 +26,15 @@ public static class Stage
 
     public static int Stat(string key) => (int)typeof(scence).GetField(key + "02").GetValue(scence.Scence);
 
+    public static void SetStat(string key, int value) => typeof(scence).GetField(key + "02").SetValue(scence.Scence, value);
+
     /// <summary>
     /// What the first Text of the script shows.
     /// </summary>
     public static string Shown(changjing stage, string name)
     {
         var script = stage.scripts[name];
-        return ((Text)script.GetType().GetFields().First(field => field.FieldType == typeof(Text)).GetValue(script)).text;
+        return ((Text)changjing.TextFields(script.GetType()).First().GetValue(script)).text;
     }
 
     /// <summary>
@@ -77,7 +79,7 @@ public static class Stage
     /// </summary>
     public static void Uses(changjing stage, string name, string key, string stat, int gain, string refusal)
     {
-        typeof(scence).GetField(key + "02").SetValue(scence.Scence, 1);
+        SetStat(key, 1);
         stage.Frame();
         var before = Stat(stat);
         stage.Press(name);
