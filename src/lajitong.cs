@@ -79,7 +79,7 @@ public class lajitong : MonoBehaviour
                     PlayerPrefs.SetInt("cunkuan",Scence.cunkuan02);
                 }
             }
-            else if (gailu < 1.0f)
+            else if (gailu <= 1.0f)
             {
                 lajitongText.text = lajitong01 = lajitong01 + "\n什么也没找到";
             }

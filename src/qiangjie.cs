@@ -67,7 +67,7 @@ public class qiangjie : MonoBehaviour
             {
                 qiangjieText.text = qiangjie01 = qiangjie01 + "\n什么也没抢到";
             }
-            else if (qiangjie02 < 1.0f)
+            else if (qiangjie02 <= 1.0f)
             {
                 qiangjieText.text = qiangjie01 = qiangjie01 + "\n被叫人打了一顿";
                 // Health is not clamped here and can fall below zero.

@@ -52,7 +52,7 @@ public class shiyong11 : MonoBehaviour
                     PlayerPrefs.SetInt("cunkuan",Scence.cunkuan02);
                 }
             }
-            else if (caipiao01 < 1.0f)
+            else if (caipiao01 <= 1.0f)
             {
                 shiyong11text.text = shiyong1101 + "未中奖";
             }

@@ -48,7 +48,7 @@ public class shiyong12 : MonoBehaviour
                     PlayerPrefs.SetInt("cunkuan",Scence.cunkuan02);
                 }
             }
-            else if (caipiao02 < 1.0f)
+            else if (caipiao02 <= 1.0f)
             {
                 shiyong12text.text = shiyong1201 + "未中奖";
             }

@@ -8,7 +8,7 @@ using static cunkuan;
 using static beibao2;
 using static beibao1;
 /// <summary>
-/// Explore button: costs 10 tili and 5 jieer, then rolls one outcome from Random.value in [0, 1).
+/// Explore button: costs 10 tili and 5 jieer, then rolls one outcome from Random.value in [0, 1].
 /// </summary>
 public class tansuo : MonoBehaviour {
 	public Text tansuoText;
@@ -32,9 +32,7 @@ public class tansuo : MonoBehaviour {
 				PlayerPrefs.SetInt ("tili", Scence.tili02);
 			}
 			Scence.jieer02 -= 5;
-			// This guard compares tili, not jieer, so the jieer value is written only when tili02
-			// differs from TiLi.tili01.
-			if (Scence.tili02 != TiLi.tili01)
+			if (Scence.jieer02 != JieER.jieer01)
 			{
 				PlayerPrefs.SetInt ("jieer", Scence.jieer02);
 			}
@@ -75,7 +73,7 @@ public class tansuo : MonoBehaviour {
 				{
 					PlayerPrefs.SetInt ("feiping", Scence.feiping02);
 				}
-			} else if (tans < 1f) 
+			} else if (tans <= 1f) 
 			{
 				tansuoText.text = tansuo01 += "\n" + "找到了100元";
 				Scence.cunkuan02 += 100;
