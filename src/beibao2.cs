@@ -3,11 +3,11 @@ using UnityEngine.UI;
 
 /// <summary>
 /// Shows the second group of inventory counts. The bandage purchase reads its mirrored fields
-/// through Beibao1, so it must exist where bandages are bought.
+/// through Beibao2, so it must exist where bandages are bought.
 /// </summary>
 public class beibao2 : MonoBehaviour
 {
-    public static beibao2 Beibao1;
+    public static beibao2 Beibao2;
     public Text tangcupaigu;
     public Text qingzhenyu;
     public Text feiping;
@@ -28,7 +28,7 @@ public class beibao2 : MonoBehaviour
     }
     private void Awake()
     {
-        Beibao1 = this;
+        Beibao2 = this;
     }
     // Update is called once per frame
     void Update()

@@ -29,7 +29,7 @@ public class caipiao1 : MonoBehaviour
                 PlayerPrefs.SetInt("cunkuan",Scence.cunkuan02);
             }
             Scence.caipiao102 += 1;
-            if (Scence.caipiao102 != Beibao1.caipiao101)
+            if (Scence.caipiao102 != Beibao2.caipiao101)
             {
                 PlayerPrefs.SetInt("caipiao1",Scence.caipiao102);
             }

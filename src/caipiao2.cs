@@ -28,7 +28,7 @@ public class caipiao2 : MonoBehaviour
                 PlayerPrefs.SetInt("cunkuan",Scence.cunkuan02);
             }
             Scence.caipiao202 += 1;
-            if (Scence.caipiao202 != Beibao1.caipiao201)
+            if (Scence.caipiao202 != Beibao2.caipiao201)
             {
                 PlayerPrefs.SetInt("caipiao2",Scence.caipiao202);
             }

@@ -25,7 +25,7 @@ public class chushou2 : MonoBehaviour
         {
             chushou2Text.text = chukuan20 + "出售一个野果";
             Scence.yeguo02 -= 1;
-            if (Scence.yeguo02 != Beibao1.yeguo01)
+            if (Scence.yeguo02 != Beibao2.yeguo01)
             {
                 PlayerPrefs.SetInt("yeguo",Scence.yeguo02);
             }

@@ -24,7 +24,7 @@ public class chushou3 : MonoBehaviour
         {
             chushou3Text.text = chukuan30 + "出售一个废品";
             Scence.feiping02 -= 1;
-            if (Scence.feiping02 != Beibao1.feiping01)
+            if (Scence.feiping02 != Beibao2.feiping01)
             {
                 PlayerPrefs.SetInt("feiping",Scence.feiping02);
             }

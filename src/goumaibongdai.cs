@@ -23,7 +23,7 @@ public class goumaibongdai : MonoBehaviour
             }
             scence.Scence.bongdai02 += 1;
             // Needs the second inventory display to be present in this scene.
-            if (scence.Scence.bongdai02 != beibao2.Beibao1.bongdai01)
+            if (scence.Scence.bongdai02 != beibao2.Beibao2.bongdai01)
             {
                 PlayerPrefs.SetInt("bongdai", scence.Scence.bongdai02);
             }

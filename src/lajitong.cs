@@ -65,7 +65,7 @@ public class lajitong : MonoBehaviour
             {
                 lajitongText.text = lajitong01 = lajitong01 + "\n找到了废品";
                 Scence.feiping02 += 1;
-                if (Scence.feiping02 !=  Beibao1.feiping01)
+                if (Scence.feiping02 !=  Beibao2.feiping01)
                 {
                     PlayerPrefs.SetInt("feiping",Scence.feiping02);
                 }

@@ -27,7 +27,7 @@ public class qingzhenyu : MonoBehaviour {
 			}
 			// Counter and key name must match the "qingzhenyu" key that jixuyouxi reads back.
 			Scence.qingzhenyu02 ++;
-			if (Scence.qingzhenyu02 != Beibao1.qingzhenyu01)
+			if (Scence.qingzhenyu02 != Beibao2.qingzhenyu01)
 			{
 				PlayerPrefs.SetInt ("qingzhenyu", Scence.qingzhenyu02);
 			}

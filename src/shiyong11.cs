@@ -25,7 +25,7 @@ public class shiyong11 : MonoBehaviour
         if(Scence.caipiao102 >= 1)
         {
             Scence.caipiao102 -= 1;
-            if (Scence.caipiao102 != Beibao1.caipiao101)
+            if (Scence.caipiao102 != Beibao2.caipiao101)
             {
                 PlayerPrefs.SetInt("caipiao1",Scence.caipiao102);
             }

@@ -21,7 +21,7 @@ public class shiyong12 : MonoBehaviour
         if(Scence.caipiao202 >= 1)
         {
             Scence.caipiao202 -= 1;
-            if (Scence.caipiao202 != Beibao1.caipiao201)
+            if (Scence.caipiao202 != Beibao2.caipiao201)
             {
                 PlayerPrefs.SetInt("caipiao2",Scence.caipiao202);
             }

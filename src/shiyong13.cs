@@ -29,7 +29,7 @@ public class shiyong13 : MonoBehaviour
                 PlayerPrefs.SetInt("xueliang",Scence.xueliang02);
             }
             Scence.bongdai02 -= 1;
-            if (Scence.bongdai02 != Beibao1.bongdai01)
+            if (Scence.bongdai02 != Beibao2.bongdai01)
             {
                 PlayerPrefs.SetInt("bongdai",Scence.bongdai02);
             }

@@ -30,7 +30,7 @@ public class shiyong8 : MonoBehaviour
                 PlayerPrefs.SetInt("jieer",Scence.jieer02);
             }
             Scence.tangcupaigu02 -= 1;
-            if (Scence.tangcupaigu02 != Beibao1.tangcupaigu01)
+            if (Scence.tangcupaigu02 != Beibao2.tangcupaigu01)
             {
                 PlayerPrefs.SetInt("tangcupaigu",Scence.tangcupaigu02);
             }

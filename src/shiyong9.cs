@@ -29,7 +29,7 @@ public class shiyong9 : MonoBehaviour
                 PlayerPrefs.SetInt("jieer",Scence.jieer02);
             }
             Scence.qingzhenyu02 -= 1;
-            if (Scence.qingzhenyu02 != Beibao1.qingzhenyu01)
+            if (Scence.qingzhenyu02 != Beibao2.qingzhenyu01)
             {
                 PlayerPrefs.SetInt("qingzhenyu",Scence.qingzhenyu02);
             }

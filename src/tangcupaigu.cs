@@ -26,7 +26,7 @@ public class tangcupaigu : MonoBehaviour {
 			}
 			// Counter and key name must match the "tangcupaigu" key that jixuyouxi reads back.
 			Scence.tangcupaigu02 ++;
-			if (Scence.tangcupaigu02 != Beibao1.tangcupaigu01)
+			if (Scence.tangcupaigu02 != Beibao2.tangcupaigu01)
 			{
 				PlayerPrefs.SetInt ("tangcupaigu", Scence.tangcupaigu02);
 			}

@@ -61,7 +61,7 @@ public class tansuo : MonoBehaviour {
 			{
 				tansuoText.text = tansuo01 += "\n" + "找到了野果";
 				Scence.yeguo02++;
-				if (Scence.yeguo02 != Beibao1.yeguo01) 
+				if (Scence.yeguo02 != Beibao2.yeguo01) 
 				{
 					PlayerPrefs.SetInt ("yeguo", Scence.yeguo02);
 				}
@@ -69,7 +69,7 @@ public class tansuo : MonoBehaviour {
 			{
 				tansuoText.text = tansuo01 += "\n" + "找到了废品";
 				Scence.feiping02++;
-				if (Scence.feiping02 != Beibao1.feiping01) 
+				if (Scence.feiping02 != Beibao2.feiping01) 
 				{
 					PlayerPrefs.SetInt ("feiping", Scence.feiping02);
 				}
