@@ -10,13 +10,13 @@ namespace UnityEngine
         /// </summary>
         public static void Destroy(Object obj)
         {
-            if ((object)obj != null)
+            if (obj != null)
             {
                 obj.destroyed = true;
             }
         }
 
-        public static implicit operator bool(Object obj) => (object)obj != null && !obj.destroyed;
+        public static implicit operator bool(Object obj) => obj != null && !obj.destroyed;
     }
 
     /// <summary>
