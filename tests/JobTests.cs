@@ -5,7 +5,8 @@ using Xunit;
 using static scence;
 
 /// <summary>
-/// Jobs 5 and 7 to 22, each through its buttons as the example presses them.
+/// The places, the inventory and every action of the game, each through its buttons as the example
+/// presses them.
 /// </summary>
 public class JobTests
 {

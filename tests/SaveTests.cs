@@ -8,7 +8,7 @@ using Xunit;
 using static scence;
 
 /// <summary>
-/// Jobs 2, 3, 4 and 23: new game, continue, the save that continue reads back, and quit.
+/// New game, continue, the save that continue reads back, and quit.
 /// </summary>
 public class SaveTests
 {

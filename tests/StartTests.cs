@@ -7,7 +7,7 @@ using static scence;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// Jobs 1 and 6: the start, and the status that ends the game.
+/// The start, and the status that ends the game.
 /// </summary>
 public class StartTests
 {
